@@ -27,6 +27,10 @@ namespace LantaZa.RenvaLin
             {
                 ShowChildForm(typeof(TextFileMerger));
             }
+            else if (DTInfo.coptionObj.DefaultApplicationToLaunch == DTInfo.APP_MODULE_SPLIT)
+            {
+                ShowChildForm(typeof(FileSplitter));
+            }
         }
 
         /// <summary>
@@ -51,6 +55,11 @@ namespace LantaZa.RenvaLin
         private void mnuFileMerge_Click(object sender, EventArgs e)
         {
             ShowChildForm(typeof(TextFileMerger));
+        }
+
+        private void mnuFileSplit_Click(object sender, EventArgs e)
+        {
+            ShowChildForm(typeof(FileSplitter));
         }
 
         private void mnuFileExit_Click(object sender, EventArgs e)

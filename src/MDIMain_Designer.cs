@@ -5,6 +5,7 @@ namespace LantaZa.RenvaLin
         private System.Windows.Forms.MenuStrip menuStripMain;
         private System.Windows.Forms.ToolStripMenuItem mnuFile;
         private System.Windows.Forms.ToolStripMenuItem mnuFileMerge;
+        private System.Windows.Forms.ToolStripMenuItem mnuFileSplit;
         private System.Windows.Forms.ToolStripSeparator mnuFileSeparator;
         private System.Windows.Forms.ToolStripMenuItem mnuFileExit;
         private System.Windows.Forms.ToolStripMenuItem mnuTools;
@@ -37,6 +38,7 @@ namespace LantaZa.RenvaLin
             this.menuStripMain = new System.Windows.Forms.MenuStrip();
             this.mnuFile = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuFileMerge = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuFileSplit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuFileSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.mnuFileExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuTools = new System.Windows.Forms.ToolStripMenuItem();
@@ -61,6 +63,7 @@ namespace LantaZa.RenvaLin
             // 
             this.mnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuFileMerge,
+            this.mnuFileSplit,
             this.mnuFileSeparator,
             this.mnuFileExit});
             this.mnuFile.Name = "mnuFile";
@@ -73,6 +76,13 @@ namespace LantaZa.RenvaLin
             this.mnuFileMerge.Size = new System.Drawing.Size(152, 22);
             this.mnuFileMerge.Text = "&Merge Files";
             this.mnuFileMerge.Click += new System.EventHandler(this.mnuFileMerge_Click);
+            // 
+            // mnuFileSplit
+            // 
+            this.mnuFileSplit.Name = "mnuFileSplit";
+            this.mnuFileSplit.Size = new System.Drawing.Size(152, 22);
+            this.mnuFileSplit.Text = "&Split File";
+            this.mnuFileSplit.Click += new System.EventHandler(this.mnuFileSplit_Click);
             // 
             // mnuFileSeparator
             // 
