@@ -164,7 +164,7 @@ namespace LantaZa.RenvaLin
 
             if (DTInfo.CurrentMergeType == MergeType.TextFiles)
             {
-                arrFileExts = getFileExtentionList(dataListViewFileExt);
+                arrFileExts = getFileExtentionList(dataListViewFileExt).ToUpper();
             }
 
             if (DTInfo.CurrentMergeType == MergeType.Word)
@@ -853,9 +853,9 @@ namespace LantaZa.RenvaLin
                     }
                 }
 
-                if (sPath.EndsWith("\\") == false)
+                if (sPath.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) == false)
                 {
-                    sPath = sPath + "\\";
+                    sPath = sPath + System.IO.Path.DirectorySeparatorChar;
                 }
 
                 foreach (ListViewItem item in listViewSelectedFiles.Items)

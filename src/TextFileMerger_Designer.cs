@@ -260,6 +260,7 @@ namespace LantaZa.RenvaLin
             this.txtTargetFilePath.Size = new System.Drawing.Size(453, 20);
             this.txtTargetFilePath.TabIndex = 4;
             this.toolTipFileSplit.SetToolTip(this.txtTargetFilePath, "Select or key in the target file path\r\n of the merge operation");
+            this.txtTargetFilePath.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTargetFilePath_KeyDown);
             // 
             // tabMerge
             // 
@@ -333,6 +334,7 @@ namespace LantaZa.RenvaLin
             this.listViewSelectedFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.listViewSelectedFiles_DragEnter);
             this.listViewSelectedFiles.DoubleClick += new System.EventHandler(this.listViewSelectedFiles_DoubleClick);
             this.listViewSelectedFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.listViewSelectedFiles_DragDrop);
+            this.listViewSelectedFiles.ColumnWidthChanged += new System.Windows.Forms.ColumnWidthChangedEventHandler(this.listViewSelectedFiles_ColumnWidthChanged);
             // 
             // colSelectedFile
             // 
@@ -422,6 +424,7 @@ namespace LantaZa.RenvaLin
             this.lstFiles.UseCompatibleStateImageBehavior = false;
             this.lstFiles.View = System.Windows.Forms.View.Details;
             this.lstFiles.DoubleClick += new System.EventHandler(this.lstFiles_DoubleClick);
+            this.lstFiles.ColumnWidthChanged += new System.Windows.Forms.ColumnWidthChangedEventHandler(this.lstFiles_ColumnWidthChanged);
             // 
             // colFile
             // 
@@ -797,6 +800,8 @@ namespace LantaZa.RenvaLin
             this.dataListViewFileExt.TabIndex = 18;
             this.toolTipFileSplit.SetToolTip(this.dataListViewFileExt, "You can specify the text file extensions \r\nto filter the files used for merging");
             this.dataListViewFileExt.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataListViewFileExt_CellContentClick);
+            this.dataListViewFileExt.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataListViewFileExt_EditingControlShowing);
+            this.dataListViewFileExt.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dataListViewFileExt_RowsAdded);
             // 
             // dataGridViewCheckBoxColumn1
             // 
@@ -904,6 +909,7 @@ namespace LantaZa.RenvaLin
             this.toolTipFileSplit.SetToolTip(this.chkShowFilesInCurrentFolder, "Checking this will high light the \r\nselected files in different font color\r\n whe" +
                     "n the selected files are from the \r\nselected folder");
             this.chkShowFilesInCurrentFolder.UseVisualStyleBackColor = true;
+            this.chkShowFilesInCurrentFolder.CheckedChanged += new System.EventHandler(this.chkShowFilesInCurrentFolder_CheckedChanged);
             // 
             // cboMergeFileTypes
             // 
