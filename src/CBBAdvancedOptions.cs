@@ -143,15 +143,14 @@ namespace LantaZa.RenvaLin
         {
             XmlWriterSettings saveOpSettings = new XmlWriterSettings();
             XmlWriter myXmlWriter;
-            myXmlWriter = XmlWriter.Create(lastSettingsFilePath);
+            saveOpSettings.Indent = true;
+            saveOpSettings.CloseOutput = true;
+            saveOpSettings.Encoding = System.Text.Encoding.UTF8;
+            saveOpSettings.NewLineOnAttributes = true;
+            myXmlWriter = XmlWriter.Create(lastSettingsFilePath, saveOpSettings);
 
             try
             {
-                saveOpSettings.Indent = true;
-                saveOpSettings.CloseOutput = true;
-                saveOpSettings.Encoding = System.Text.Encoding.UTF8;
-                saveOpSettings.NewLineOnAttributes = true;
-
                 myXmlWriter.WriteStartDocument();
 
                 myXmlWriter.WriteStartElement(ADV_SETTING_NODE_ROOT);
@@ -225,7 +224,7 @@ namespace LantaZa.RenvaLin
 
                 // Split options start 
 
-                myXmlWriter.WriteStartElement(ADV_OPTION_NODE_MERGE);
+                myXmlWriter.WriteStartElement(ADV_OPTION_NODE_SPLIT);
 
                 // Both paths must be non-null for the same ToString() reason as above. Their
                 // defaults are "".

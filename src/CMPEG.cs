@@ -20,13 +20,15 @@ namespace LantaZa.RenvaLin
                     WriteToFile(sSourceFilePath, objOutPutFileStream, nFileCount);
                 }
                 objOutPutFileStream.Flush();
-                // The output stream is closed only on success; if a source throws past
-                // WriteToFile, this stream stays open.
-                objOutPutFileStream.Close();
             }
             catch (Exception exception)
             {
                 throw exception;
+            }
+            finally
+            {
+                // Closed on every exit, so a source that fails leaves no open handle on the output.
+                objOutPutFileStream.Close();
             }
         }
 
@@ -89,12 +91,12 @@ namespace LantaZa.RenvaLin
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             finally
             {
-                // The source stream is closed even when a read or write fails; such failures are
-                // swallowed and the merge continues with the next file.
+                // The source stream is closed even when a read or write fails; the failure then
+                // reaches the caller, so a short output is not taken for a finished merge.
                 fsSourcePath.Close();
             }
         }

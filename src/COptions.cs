@@ -52,8 +52,7 @@ namespace LantaZa.RenvaLin
         /// </summary>
         private string _DefaultMergeFileType = "Text Files";
         /// <summary>
-        /// Starts as null; saveOptionsToConfigFile calls ToString on it, so it must be assigned
-        /// before saving.
+        /// Starts as null; saveOptionsToConfigFile then writes it as an empty element.
         /// </summary>
         private string _DefaultApplicationToLaunch;
 
@@ -275,16 +274,14 @@ namespace LantaZa.RenvaLin
         {
             XmlWriterSettings writerSettings = new XmlWriterSettings();
             
-            // The writer copies its settings when created, so the Indent, Encoding and other
-            // values set below do not affect this writer; they would have to be set before Create.
+            // The writer copies its settings when created, so they are set before Create.
+            writerSettings.Indent = true;
+            writerSettings.CloseOutput = true;
+            writerSettings.Encoding = System.Text.Encoding.UTF8;
+            writerSettings.NewLineOnAttributes = true;
             XmlWriter objWriter = XmlWriter.Create(configFilePath, writerSettings);
             try
             {
-                writerSettings.Indent = true;
-                writerSettings.CloseOutput = true;
-                writerSettings.Encoding = System.Text.Encoding.UTF8;
-                writerSettings.NewLineOnAttributes = true;
-
                 //xml declaration
                 objWriter.WriteStartDocument();
 
@@ -294,9 +291,8 @@ namespace LantaZa.RenvaLin
                 objWriter.WriteStartElement(COptions.OPTION_NODE_GENERAL); //add general options node
 
                 objWriter.WriteElementString(COptions.OPTION_NODE_GENERAL_DONT_SHOW_MSGBOX, this.DontShowMessageBox.ToString());
-                // Throws when DefaultApplicationToLaunch is null; the exception is swallowed and
-                // the file is left holding only the elements already written.
-                objWriter.WriteElementString(COptions.OPTION_NODE_GENERAL_DEFAULT_APP_TO_LAUNCH, this.DefaultApplicationToLaunch.ToString());
+                // A null DefaultApplicationToLaunch is written as an empty element.
+                objWriter.WriteElementString(COptions.OPTION_NODE_GENERAL_DEFAULT_APP_TO_LAUNCH, this.DefaultApplicationToLaunch);
 
                 objWriter.WriteEndElement(); //open end tag for general options node
 
@@ -353,8 +349,8 @@ namespace LantaZa.RenvaLin
             else
             {
                 XmlReaderSettings readerSettings = new XmlReaderSettings();
-                // As with saving, the settings object is copied at Create, so the CloseInput value
-                // set later has no effect on this reader.
+                // The settings object is copied at Create, so the CloseInput value set later has no
+                // effect on this reader.
                 XmlReader objReader = XmlReader.Create(configFilePath, readerSettings);
                 try
                 {

@@ -34,6 +34,9 @@ namespace LantaZa.RenvaLin
             // methods take them by reference.
             object breakType = Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak;
             object outputFile = outputFilename;
+            // Word quits without saving, so a document left unsaved by a failed insert cannot hold
+            // a hidden save prompt open.
+            object doNotSaveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
 
             // Required WordApplication. 
             Word._Application wordApplication = new Word.ApplicationClass();
@@ -78,7 +81,7 @@ namespace LantaZa.RenvaLin
             finally
             {
                 // Quit Word application. 
-                wordApplication.Quit(ref missing, ref missing, ref missing);
+                wordApplication.Quit(ref doNotSaveChanges, ref missing, ref missing);
             }
         }
 
@@ -119,7 +122,10 @@ namespace LantaZa.RenvaLin
                 registryKey = Microsoft.Win32.Registry.ClassesRoot;
                 Microsoft.Win32.RegistryKey regValueKey = registryKey.OpenSubKey("Word.Application");
                 if (regValueKey != null)
+                {
                     _MicrosoftWordInstalled= true;
+                    regValueKey.Close();
+                }
 
             }
             catch (Exception)

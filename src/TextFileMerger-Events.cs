@@ -197,7 +197,7 @@ namespace LantaZa.RenvaLin
 
                     strFile = item.Extension.ToUpper() + "|";
 
-                    if (((arrFileExts.Contains(strFile.Replace(".", "")) == true) && (item.Extension.ToUpper() != ""))
+                    if (((("|" + arrFileExts).Contains("|" + strFile.Replace(".", "")) == true) && (item.Extension.ToUpper() != ""))
                        || ((chkShowFilesWithNoExt.Checked == true) && (strFile.Replace(".", "") == "|")))
                     {
                         fileDetails = new ListViewItem();
@@ -334,7 +334,7 @@ namespace LantaZa.RenvaLin
                     }
                     catch (System.Exception ex)
                     {
-
+                        MessageBox.Show(ex.Message, "LantaZa Message");
                     }
 
                 }
@@ -376,6 +376,7 @@ namespace LantaZa.RenvaLin
             TextBox CellText = e.Control as TextBox;
             if (CellText != null)
             {
+                CellText.KeyPress -= new KeyPressEventHandler(txtbox_KeyPress);
                 CellText.KeyPress += new KeyPressEventHandler(txtbox_KeyPress);
             }
         }
@@ -568,8 +569,8 @@ namespace LantaZa.RenvaLin
         private void MergeFiles()
         {
             string txtTargetFilePath;
-            System.IO.StreamReader readObj;
-            System.IO.StreamWriter outFile;
+            System.IO.StreamReader readObj = null;
+            System.IO.StreamWriter outFile = null;
 
             string readLine;
             string strFileName;
@@ -747,6 +748,10 @@ namespace LantaZa.RenvaLin
             }
             catch (System.Exception ex)
             {
+                if (readObj != null)
+                    readObj.Close();
+                if (outFile != null)
+                    outFile.Close();
                 MessageBox.Show(ex.Message, "LantaZa Message");
             }
 
@@ -781,6 +786,7 @@ namespace LantaZa.RenvaLin
                 MessageBox.Show(ex.Message, "LantaZa Message");
             }
 
+            Array.Resize(ref retStr, (int)i);
             return retStr;
         }
 

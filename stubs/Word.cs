@@ -11,6 +11,11 @@ namespace Microsoft.Office.Interop.Word
         wdPageBreak = 7,
     }
 
+    public enum WdSaveOptions
+    {
+        wdDoNotSaveChanges = 0,
+    }
+
     public interface _Application
     {
         Documents Documents { get; }

@@ -101,6 +101,7 @@ namespace LantaZa.RenvaLin.Tests
         [Fact]
         public void ExtensionTypedInLowerCaseListsOnlyMatchingFiles()
         {
+            File.WriteAllText(Path.Combine(folder, "e.xt"), "x");
             TypeExtension("txt");
             SelectFolder(folder);
 

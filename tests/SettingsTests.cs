@@ -44,6 +44,23 @@ namespace LantaZa.RenvaLin.Tests
         }
 
         [Fact]
+        public void OptionsWithoutADefaultModuleStillKeepTheMergeAndSplitOptions()
+        {
+            string path = Path.GetTempFileName();
+            COptions saved = new COptions();
+            saved.RetainMergeTargetFilePath = true;
+            saved.RetainSplitBy = true;
+            saved.saveOptionsToConfigFile(path);
+
+            COptions loaded = new COptions();
+            loaded.LoadOptionsFromXML(path, loaded);
+            File.Delete(path);
+
+            Assert.True(loaded.RetainMergeTargetFilePath);
+            Assert.True(loaded.RetainSplitBy);
+        }
+
+        [Fact]
         public void LastSettingsRoundTripWithExtensionsInsertItemsAndSplitValues()
         {
             string path = Path.GetTempFileName();
