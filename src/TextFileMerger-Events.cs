@@ -74,7 +74,7 @@ namespace LantaZa.RenvaLin
             }
             catch (System.Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "LantaZa Message");
             }
         }
 
