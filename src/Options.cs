@@ -419,62 +419,62 @@ namespace LantaZa.RenvaLin
         /// </summary>
         private bool isOptionChanged(Control ctl)
         {
-            bool flag = false;
+            bool bChanged = false;
             try
             {
                 if (DTInfo.coptionObj.DontShowMessageBox != this.checkBoxDoNotShowStatusMessage.Checked)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
                 else if (DTInfo.coptionObj.DefaultApplicationToLaunch != this.cboOptionGeneralAvailableTools.Text)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
                 else if (DTInfo.coptionObj.DefaultMergeFileType != this.cboMergeFileTypes.Text)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
                 else if (DTInfo.coptionObj.RetainLastMergeSettings != this.checkBoxRetainLastMergeSelection.Checked)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
                 else if (DTInfo.coptionObj.RetainMergeTargetFilePath != this.checkBoxIncludeTargetFilePath.Checked)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
                 else if (DTInfo.coptionObj.RetainMergeTextFileExtentions != this.checkBoxIncludeDefaultTextFileTypes.Checked)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
                 else if (DTInfo.coptionObj.RetainMergeOmitFirstLastRows != this.checkBoxIncludeOmitRowsOption.Checked)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
                 else if (DTInfo.coptionObj.RetainMergeInsertDataBetweenFiles != this.checkBoxInsertDataInbetweenSourceFiles.Checked)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
                 else if (DTInfo.coptionObj.RetainLastSplitSettings != this.checkBoxRetainLastSplitSettings.Checked)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
                 else if (DTInfo.coptionObj.RetainSourceFilePath != this.checkBoxIncludeSourceFilePath.Checked)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
                 else if (DTInfo.coptionObj.RetainTargetFolderPath != this.checkBoxIncludeTargetFolderPath.Checked)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
                 else if (DTInfo.coptionObj.RetainSplitBy != this.checkBoxIncludeSplitOptions.Checked)
                 {
-                    flag = true;
+                    bChanged = true;
                 }
             }
             catch (Exception exception)
             {
             }
-            return flag;
+            return bChanged;
         }
 
         /// <summary>
@@ -509,16 +509,16 @@ namespace LantaZa.RenvaLin
         /// </summary>
         private void setOK_ApplyButtons(object obj, bool bEnableDisable)
         {
-            bool flag = bEnableDisable;
+            bool bEnable = bEnableDisable;
             if (null != obj)
             {
                 // With a sender, the enabled state comes from comparing every control with the
                 // stored options, not from bEnableDisable; toggling a box back to its saved value
                 // disables the buttons again.
-                flag = this.isOptionChanged((Control)obj);
+                bEnable = this.isOptionChanged((Control)obj);
             }
-            this.cmdApply.Enabled = flag;
-            this.cmdOK.Enabled = flag;
+            this.cmdApply.Enabled = bEnable;
+            this.cmdOK.Enabled = bEnable;
         }
 
         /// <summary>

@@ -1026,8 +1026,6 @@ namespace LantaZa.RenvaLin
 
         private void cboMergeFileTypes_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool bVisible;
-
             EnableDisableWordMerge(true);
 
             if (cboMergeFileTypes.Text == "Text Files")
@@ -1048,9 +1046,7 @@ namespace LantaZa.RenvaLin
                 DTInfo.CurrentMergeType = MergeType.TextFiles;
                 DTInfo.CurrentMergeType = MergeType.Word;
 
-                bVisible = CWordMerge.isWordInstalled();
-
-                if (bVisible == false)
+                if (CWordMerge.isWordInstalled() == false)
                 {
                     EnableDisableWordMerge(false);
                 }
@@ -1490,8 +1486,8 @@ namespace LantaZa.RenvaLin
         {
             try
             {
-                DialogResult touchDope = MessageBox.Show("Any changes made will be reset. Do you want to continue?", "LantaZa Message", MessageBoxButtons.YesNo);
-                if (touchDope == DialogResult.Yes)
+                DialogResult dlgResult = MessageBox.Show("Any changes made will be reset. Do you want to continue?", "LantaZa Message", MessageBoxButtons.YesNo);
+                if (dlgResult == DialogResult.Yes)
                 {
                     initialise(false);
                 }
