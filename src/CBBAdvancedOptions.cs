@@ -101,7 +101,7 @@ namespace LantaZa.RenvaLin
         public string BBSplitSourceFilePath { get; set; } = "";
         public string BBSplitTargetFilesFolderPath { get; set; } = "";
         public bool BBSplitSplitFileIntoOption { get; set; } = true;
-        public long BBSplitSplitFileInto_N_equalParts { get; set; } = 2;
+        public long BBSplitSplitFileInto_N_equalParts { get; set; } = DTInfo.SPLIT_SPLIT_DEFAULT_FILE_CHUNKS;
         public bool BBSplitSplitFileSizeOption { get; set; } = false;
         public long BBSplitSplitFileSizeValue { get; set; } = 1; 
         public string BBSplitSplitFileSizeValueUnit { get; set; } = "MB"; 

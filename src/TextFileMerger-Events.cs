@@ -26,7 +26,7 @@ namespace LantaZa.RenvaLin
 
                 dataListViewFileExt.Rows.Add(4);
 
-                dataListViewFileExt.Rows[4].Cells[0].Value = true;
+                dataListViewFileExt.Rows[4].Cells[(int)ExtentionListColumns.Select].Value = true;
 
                 chkShowFullPath.Checked = false;
                 chkShowModifiedDate.Checked = false;
@@ -90,7 +90,7 @@ namespace LantaZa.RenvaLin
                 foreach (string item in logicalDrives)
                 {
                     node = tvw.Nodes.Add(item.ToString());
-                    node.ImageIndex = 1;
+                    node.ImageIndex = (int)MergeImageIndex.folder_close;
                     node.Tag = item.ToString();
                     loadFoldersList(node.Tag.ToString(), node);
                 }
@@ -138,7 +138,7 @@ namespace LantaZa.RenvaLin
                     item = dirInfoArray[i];
 
                     node = parent.Nodes.Add(item.Name);
-                    node.ImageIndex = 1;
+                    node.ImageIndex = (int)MergeImageIndex.folder_close;
                     node.Tag = item.FullName;
                 }
 
@@ -245,9 +245,9 @@ namespace LantaZa.RenvaLin
             dataListViewFileExt.Left = (grpTextFiles.Left) + 14;
             lblAvailableFiles.Left = splitContainer1.Panel2.Left;
             cmdUp.Top = listViewSelectedFiles.Top + ((listViewSelectedFiles.Height - cmdUp.Height) / 2);
-            cmdDown.Top = listViewSelectedFiles.Top + cmdDown.Height + 2 + ((listViewSelectedFiles.Height - cmdDown.Height) / 2);
+            cmdDown.Top = listViewSelectedFiles.Top + cmdDown.Height + DTInfo.BUTTON_VERT_SPACE_MOVE + ((listViewSelectedFiles.Height - cmdDown.Height) / 2);
             cmdSelect.Top = listViewSelectedFiles.Top + ((listViewSelectedFiles.Height - cmdSelect.Height) / 2);
-            cmdDeSelect.Top = listViewSelectedFiles.Top + cmdDeSelect.Height + 2 + ((listViewSelectedFiles.Height - cmdDeSelect.Height) / 2);
+            cmdDeSelect.Top = listViewSelectedFiles.Top + cmdDeSelect.Height + DTInfo.BUTTON_VERT_SPACE_MOVE + ((listViewSelectedFiles.Height - cmdDeSelect.Height) / 2);
         }
 
         private void cmdTargetFile_Click(object sender, EventArgs e)
@@ -268,7 +268,7 @@ namespace LantaZa.RenvaLin
         private void dataListViewFileExt_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
 
-            dataListViewFileExt.Rows[e.RowIndex].Cells[0].Value = true;
+            dataListViewFileExt.Rows[e.RowIndex].Cells[(int)ExtentionListColumns.Select].Value = true;
 
         }
 
@@ -282,11 +282,11 @@ namespace LantaZa.RenvaLin
 
             foreach (DataGridViewRow currRow in dgv.Rows)
             {
-                if (Convert.ToString(currRow.Cells[0].Value) == "True")
+                if (Convert.ToString(currRow.Cells[(int)ExtentionListColumns.Select].Value) == "True")
                 {
                     try
                     {
-                        exts = currRow.Cells[1].Value.ToString();
+                        exts = currRow.Cells[(int)ExtentionListColumns.Extention].Value.ToString();
                     }
                     catch (System.Exception ex)
                     {
@@ -358,7 +358,7 @@ namespace LantaZa.RenvaLin
         {
             DataGridView dgv;
             dgv = (DataGridView)sender;
-            if (e.ColumnIndex == 2)
+            if (e.ColumnIndex == (int)ExtentionListColumns.Delete)
             {
                 try
                 {
@@ -421,7 +421,7 @@ namespace LantaZa.RenvaLin
 
                 foreach (ListViewItem i in listViewSelectedFiles.Items)
                 {
-                    if (i.SubItems[1].Text == newItem.SubItems[1].Text)
+                    if (i.SubItems[(int)FileListSubItems.Path].Text == newItem.SubItems[(int)FileListSubItems.Path].Text)
                     {
                         bExists = true;
                         break;
@@ -477,17 +477,17 @@ namespace LantaZa.RenvaLin
             if (bShowFullPath == true)
             {
 
-                lstVw.Columns[0].Width = 0;
+                lstVw.Columns[(int)FileListSubItems.File].Width = 0;
 
                 if (bShowModifiedDate == true)
                 {
-                    lstVw.Columns[1].Width = (int)(lstVw.Width * 0.8);
-                    lstVw.Columns[2].Width = (int)(lstVw.Width * 0.2);
+                    lstVw.Columns[(int)FileListSubItems.Path].Width = (int)(lstVw.Width * 0.8);
+                    lstVw.Columns[(int)FileListSubItems.LastModified].Width = (int)(lstVw.Width * 0.2);
                 }
                 else
                 {
-                    lstVw.Columns[1].Width = lstVw.Width;
-                    lstVw.Columns[2].Width = 0;
+                    lstVw.Columns[(int)FileListSubItems.Path].Width = lstVw.Width;
+                    lstVw.Columns[(int)FileListSubItems.LastModified].Width = 0;
                 }
 
 
@@ -495,17 +495,17 @@ namespace LantaZa.RenvaLin
             else
             {
 
-                lstVw.Columns[1].Width = 0;
+                lstVw.Columns[(int)FileListSubItems.Path].Width = 0;
 
                 if (bShowModifiedDate == true)
                 {
-                    lstVw.Columns[2].AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
-                    lstVw.Columns[0].Width = (int)(lstVw.Width * 0.8);
+                    lstVw.Columns[(int)FileListSubItems.LastModified].AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
+                    lstVw.Columns[(int)FileListSubItems.File].Width = (int)(lstVw.Width * 0.8);
                 }
                 else
                 {
-                    lstVw.Columns[0].Width = lstVw.Width;
-                    lstVw.Columns[2].Width = 0;
+                    lstVw.Columns[(int)FileListSubItems.File].Width = lstVw.Width;
+                    lstVw.Columns[(int)FileListSubItems.LastModified].Width = 0;
                 }
 
             }
@@ -516,14 +516,14 @@ namespace LantaZa.RenvaLin
             ListView lstVw;
             lstVw = (ListView)sender;
 
-            if ((chkShowFullPath.Checked == true) && (e.ColumnIndex == 0) && (lstVw.Columns[0].Width != 0))
+            if ((chkShowFullPath.Checked == true) && (e.ColumnIndex == (int)FileListSubItems.File) && (lstVw.Columns[(int)FileListSubItems.File].Width != 0))
             {
-                lstVw.Columns[0].Width = 0;
+                lstVw.Columns[(int)FileListSubItems.File].Width = 0;
             }
 
-            if ((chkShowModifiedDate.Checked == false) && (e.ColumnIndex == 2) && (lstVw.Columns[2].Width != 0))
+            if ((chkShowModifiedDate.Checked == false) && (e.ColumnIndex == (int)FileListSubItems.LastModified) && (lstVw.Columns[(int)FileListSubItems.LastModified].Width != 0))
             {
-                lstVw.Columns[2].Width = 0;
+                lstVw.Columns[(int)FileListSubItems.LastModified].Width = 0;
             }
 
         }
@@ -534,14 +534,14 @@ namespace LantaZa.RenvaLin
             lstVw = (ListView)sender;
 
 
-            if ((chkShowFullPath.Checked == true) && (e.ColumnIndex == 0) && (lstVw.Columns[0].Width != 0))
+            if ((chkShowFullPath.Checked == true) && (e.ColumnIndex == (int)FileListSubItems.File) && (lstVw.Columns[(int)FileListSubItems.File].Width != 0))
             {
-                lstVw.Columns[0].Width = 0;
+                lstVw.Columns[(int)FileListSubItems.File].Width = 0;
             }
 
-            if ((chkShowModifiedDate.Checked == false) && (e.ColumnIndex == 2) && (lstVw.Columns[2].Width != 0))
+            if ((chkShowModifiedDate.Checked == false) && (e.ColumnIndex == (int)FileListSubItems.LastModified) && (lstVw.Columns[(int)FileListSubItems.LastModified].Width != 0))
             {
-                lstVw.Columns[2].Width = 0;
+                lstVw.Columns[(int)FileListSubItems.LastModified].Width = 0;
             }
 
 
@@ -632,7 +632,7 @@ namespace LantaZa.RenvaLin
                 foreach (ListViewItem item in listViewSelectedFiles.Items)
                 {
 
-                    strFileName = item.SubItems[1].Text;
+                    strFileName = item.SubItems[(int)FileListSubItems.Path].Text;
 
                     if (System.IO.File.Exists(strFileName) == true)
                     {
@@ -772,7 +772,7 @@ namespace LantaZa.RenvaLin
             {
                 foreach (ListViewItem item in listViewSelectedFiles.Items)
                 {
-                    sPath = item.SubItems[1].Text;
+                    sPath = item.SubItems[(int)FileListSubItems.Path].Text;
 
                     if (System.IO.File.Exists(sPath) == true)
                     {
@@ -802,7 +802,7 @@ namespace LantaZa.RenvaLin
 
             foreach (ListViewItem item in listViewSelectedFiles.Items)
             {
-                if (item.SubItems[1].Text == sTargetFilePath)
+                if (item.SubItems[(int)FileListSubItems.Path].Text == sTargetFilePath)
                 {
                     bFile = false;
                     item.Selected = true;
@@ -866,8 +866,8 @@ namespace LantaZa.RenvaLin
 
                 foreach (ListViewItem item in listViewSelectedFiles.Items)
                 {
-                    sListFile = item.SubItems[1].Text;
-                    sFile = item.SubItems[0].Text;
+                    sListFile = item.SubItems[(int)FileListSubItems.Path].Text;
+                    sFile = item.SubItems[(int)FileListSubItems.File].Text;
 
                     if (sListFile == sPath + sFile)
                     {
@@ -922,34 +922,34 @@ namespace LantaZa.RenvaLin
 
             switch (direction)
             {
-                case 1:
+                case DTInfo.MOVE_UP:
 
                     listViewSelectedFiles.Items[focusIDX].Text = listViewSelectedFiles.Items[upIDX].Text;
-                    listViewSelectedFiles.Items[focusIDX].SubItems[0].Text = listViewSelectedFiles.Items[upIDX].SubItems[0].Text;
-                    listViewSelectedFiles.Items[focusIDX].SubItems[2].Text = listViewSelectedFiles.Items[upIDX].SubItems[2].Text;
-                    listViewSelectedFiles.Items[focusIDX].SubItems[1].Text = listViewSelectedFiles.Items[upIDX].SubItems[1].Text;
+                    listViewSelectedFiles.Items[focusIDX].SubItems[(int)FileListSubItems.File].Text = listViewSelectedFiles.Items[upIDX].SubItems[(int)FileListSubItems.File].Text;
+                    listViewSelectedFiles.Items[focusIDX].SubItems[(int)FileListSubItems.LastModified].Text = listViewSelectedFiles.Items[upIDX].SubItems[(int)FileListSubItems.LastModified].Text;
+                    listViewSelectedFiles.Items[focusIDX].SubItems[(int)FileListSubItems.Path].Text = listViewSelectedFiles.Items[upIDX].SubItems[(int)FileListSubItems.Path].Text;
 
                     listViewSelectedFiles.Items[upIDX].Text = myobj.Text;
-                    listViewSelectedFiles.Items[upIDX].SubItems[0].Text = myobj.SubItems[0].Text;
-                    listViewSelectedFiles.Items[upIDX].SubItems[2].Text = myobj.SubItems[2].Text;
-                    listViewSelectedFiles.Items[upIDX].SubItems[1].Text = myobj.SubItems[1].Text;
+                    listViewSelectedFiles.Items[upIDX].SubItems[(int)FileListSubItems.File].Text = myobj.SubItems[(int)FileListSubItems.File].Text;
+                    listViewSelectedFiles.Items[upIDX].SubItems[(int)FileListSubItems.LastModified].Text = myobj.SubItems[(int)FileListSubItems.LastModified].Text;
+                    listViewSelectedFiles.Items[upIDX].SubItems[(int)FileListSubItems.Path].Text = myobj.SubItems[(int)FileListSubItems.Path].Text;
 
                     listViewSelectedFiles.Items[upIDX].Focused = true;
                     listViewSelectedFiles.Items[upIDX].Selected = true;
                     listViewSelectedFiles.Items[focusIDX].Selected = false;
                     break;
 
-                case -1:
+                case DTInfo.MOVE_DOWN:
 
                     listViewSelectedFiles.Items[focusIDX].Text = listViewSelectedFiles.Items[downIDX].Text;
-                    listViewSelectedFiles.Items[focusIDX].SubItems[0].Text = listViewSelectedFiles.Items[downIDX].SubItems[0].Text;
-                    listViewSelectedFiles.Items[focusIDX].SubItems[2].Text = listViewSelectedFiles.Items[downIDX].SubItems[2].Text;
-                    listViewSelectedFiles.Items[focusIDX].SubItems[1].Text = listViewSelectedFiles.Items[downIDX].SubItems[1].Text;
+                    listViewSelectedFiles.Items[focusIDX].SubItems[(int)FileListSubItems.File].Text = listViewSelectedFiles.Items[downIDX].SubItems[(int)FileListSubItems.File].Text;
+                    listViewSelectedFiles.Items[focusIDX].SubItems[(int)FileListSubItems.LastModified].Text = listViewSelectedFiles.Items[downIDX].SubItems[(int)FileListSubItems.LastModified].Text;
+                    listViewSelectedFiles.Items[focusIDX].SubItems[(int)FileListSubItems.Path].Text = listViewSelectedFiles.Items[downIDX].SubItems[(int)FileListSubItems.Path].Text;
 
                     listViewSelectedFiles.Items[downIDX].Text = myobj.Text;
-                    listViewSelectedFiles.Items[downIDX].SubItems[0].Text = myobj.SubItems[0].Text;
-                    listViewSelectedFiles.Items[downIDX].SubItems[2].Text = myobj.SubItems[2].Text;
-                    listViewSelectedFiles.Items[downIDX].SubItems[1].Text = myobj.SubItems[1].Text;
+                    listViewSelectedFiles.Items[downIDX].SubItems[(int)FileListSubItems.File].Text = myobj.SubItems[(int)FileListSubItems.File].Text;
+                    listViewSelectedFiles.Items[downIDX].SubItems[(int)FileListSubItems.LastModified].Text = myobj.SubItems[(int)FileListSubItems.LastModified].Text;
+                    listViewSelectedFiles.Items[downIDX].SubItems[(int)FileListSubItems.Path].Text = myobj.SubItems[(int)FileListSubItems.Path].Text;
 
                     listViewSelectedFiles.Items[downIDX].Focused = true;
                     listViewSelectedFiles.Items[downIDX].Selected = true;
@@ -963,13 +963,13 @@ namespace LantaZa.RenvaLin
         private void cmdUp_Click(object sender, EventArgs e)
         {
 
-            MoveRow(1);
+            MoveRow(DTInfo.MOVE_UP);
 
         }
 
         private void cmdDown_Click(object sender, EventArgs e)
         {
-            MoveRow(-1);
+            MoveRow(DTInfo.MOVE_DOWN);
         }
 
         private bool ClosApplication()
@@ -1012,7 +1012,7 @@ namespace LantaZa.RenvaLin
         {
             DataGridView dgv;
             dgv = (DataGridView)sender;
-            if (e.ColumnIndex == 3)
+            if (e.ColumnIndex == (int)MergeInsertItemColumns.InsertItemDelete)
             {
                 try
                 {
@@ -1124,18 +1124,18 @@ namespace LantaZa.RenvaLin
                     {
                         extnObj = new CBBExtention();
 
-                        if (row.Cells[1].Value != null)
+                        if (row.Cells[(int)ExtentionListColumns.Extention].Value != null)
                         {
-                            extnObj.exntention = row.Cells[1].Value.ToString();
+                            extnObj.exntention = row.Cells[(int)ExtentionListColumns.Extention].Value.ToString();
                         }
                         else
                         {
                             extnObj.exntention = "";
                         }
 
-                        if (row.Cells[0].Value != null)
+                        if (row.Cells[(int)ExtentionListColumns.Select].Value != null)
                         {
-                            extnObj.selected = bool.Parse(row.Cells[0].Value.ToString());
+                            extnObj.selected = bool.Parse(row.Cells[(int)ExtentionListColumns.Select].Value.ToString());
                         }
                         else
                         {
@@ -1175,27 +1175,27 @@ namespace LantaZa.RenvaLin
                     {
                         insOpObj = new CBBInsertOption();
 
-                        if (row.Cells[1].Value != null)
+                        if (row.Cells[(int)MergeInsertItemColumns.InsertItemType].Value != null)
                         {
-                            insOpObj.ItemName = row.Cells[1].Value.ToString();
+                            insOpObj.ItemName = row.Cells[(int)MergeInsertItemColumns.InsertItemType].Value.ToString();
                         }
                         else
                         {
                             insOpObj.ItemName = "";
                         }
 
-                        if (row.Cells[2].Value != null)
+                        if (row.Cells[(int)MergeInsertItemColumns.InsertItemText].Value != null)
                         {
-                            insOpObj.ItemText = row.Cells[2].Value.ToString();
+                            insOpObj.ItemText = row.Cells[(int)MergeInsertItemColumns.InsertItemText].Value.ToString();
                         }
                         else
                         {
                             insOpObj.ItemText = "";
                         }
 
-                        if (row.Cells[0].Value != null)
+                        if (row.Cells[(int)MergeInsertItemColumns.Select].Value != null)
                         {
-                            insOpObj.selected = bool.Parse(row.Cells[0].Value.ToString());
+                            insOpObj.selected = bool.Parse(row.Cells[(int)MergeInsertItemColumns.Select].Value.ToString());
                         }
                         else
                         {
@@ -1382,8 +1382,8 @@ namespace LantaZa.RenvaLin
                             if (extn.exntention != "")
                             {
                                 extRow = (DataGridViewRow)this.dataListViewFileExt.Rows[0].Clone();
-                                extRow.Cells[1].Value = extn.exntention;
-                                extRow.Cells[0].Value = extn.selected;
+                                extRow.Cells[(int)ExtentionListColumns.Extention].Value = extn.exntention;
+                                extRow.Cells[(int)ExtentionListColumns.Select].Value = extn.selected;
 
                                 this.dataListViewFileExt.Rows.Add(extRow);
                             }
@@ -1434,18 +1434,18 @@ namespace LantaZa.RenvaLin
                             if (extn.ItemName != "")
                             {
                                 extRow = (DataGridViewRow)this.dataGridInsertOptions.Rows[0].Clone();
-                                extRow.Cells[1].Value = extn.ItemName;
+                                extRow.Cells[(int)MergeInsertItemColumns.InsertItemType].Value = extn.ItemName;
 
                                 if (extn.ItemText != "")
                                 {
-                                    extRow.Cells[2].Value = extn.ItemText;
+                                    extRow.Cells[(int)MergeInsertItemColumns.InsertItemText].Value = extn.ItemText;
                                 }
                                 else
                                 {
-                                    extRow.Cells[2].Value = "";
+                                    extRow.Cells[(int)MergeInsertItemColumns.InsertItemText].Value = "";
                                 }
 
-                                extRow.Cells[0].Value = extn.selected;
+                                extRow.Cells[(int)MergeInsertItemColumns.Select].Value = extn.selected;
 
                                 this.dataGridInsertOptions.Rows.Add(extRow);
                             }
@@ -1561,7 +1561,7 @@ namespace LantaZa.RenvaLin
 
                         foreach (ListViewItem item in listViewSelectedFiles.Items)
                         {
-                            if (item.SubItems[1].Text == fullPath)
+                            if (item.SubItems[(int)FileListSubItems.Path].Text == fullPath)
                             {
                                 bExists = true;
                                 break;
@@ -1720,7 +1720,7 @@ namespace LantaZa.RenvaLin
             try
             {
                 
-                filePath = lstVw.SelectedItems[0].SubItems[1].Text;
+                filePath = lstVw.SelectedItems[0].SubItems[(int)FileListSubItems.Path].Text;
 
                 if (System.IO.File.Exists(filePath) == true)
                 {
