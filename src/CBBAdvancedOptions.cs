@@ -104,7 +104,7 @@ namespace LantaZa.RenvaLin
         public long BBSplitSplitFileInto_N_equalParts { get; set; } = DTInfo.SPLIT_SPLIT_DEFAULT_FILE_CHUNKS;
         public bool BBSplitSplitFileSizeOption { get; set; } = false;
         public long BBSplitSplitFileSizeValue { get; set; } = 1; 
-        public string BBSplitSplitFileSizeValueUnit { get; set; } = "MB"; 
+        public string BBSplitSplitFileSizeValueUnit { get; set; } = BBUtil.FILE_SIZE_UNIT_MB; 
 
         // constructor
         public CBBAdvancedOptions()

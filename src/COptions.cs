@@ -47,10 +47,9 @@ namespace LantaZa.RenvaLin
         //:::::::::::::::::::::::General Options
         private bool _DontShowMessageBox = false;
         /// <summary>
-        /// Matches DTInfo.MERGE_FILE_TEXT_FILES; the merge type is stored and compared as this
-        /// display text.
+        /// The merge type is stored and compared as its display text.
         /// </summary>
-        private string _DefaultMergeFileType = "Text Files";
+        private string _DefaultMergeFileType = DTInfo.MERGE_FILE_TEXT_FILES;
         /// <summary>
         /// Starts as null; saveOptionsToConfigFile then writes it as an empty element.
         /// </summary>

@@ -562,12 +562,12 @@ namespace LantaZa.RenvaLin
             // Items must be added before loadOptions runs, because assigning Text on a
             // DropDownList combo only selects an entry that already exists; a stored value not in
             // the list leaves the index-0 selection made here.
-            this.cboMergeFileTypes.Items.Add("Keep Last Setting");
-            this.cboMergeFileTypes.Items.Add("Text Files");
+            this.cboMergeFileTypes.Items.Add(DTInfo.MERGE_FILE_TYPE_RETAIN_KEEP_LAST_SETTING);
+            this.cboMergeFileTypes.Items.Add(DTInfo.MERGE_FILE_TEXT_FILES);
             this.cboMergeFileTypes.SelectedIndex = 0;
-            this.cboOptionGeneralAvailableTools.Items.Add("None");
-            this.cboOptionGeneralAvailableTools.Items.Add("File Merge");
-            this.cboOptionGeneralAvailableTools.Items.Add("File Split");
+            this.cboOptionGeneralAvailableTools.Items.Add(DTInfo.APP_MODULE_NONE);
+            this.cboOptionGeneralAvailableTools.Items.Add(DTInfo.APP_MODULE_MERGE);
+            this.cboOptionGeneralAvailableTools.Items.Add(DTInfo.APP_MODULE_SPLIT);
             this.cboOptionGeneralAvailableTools.SelectedIndex = 0;
             this.loadOptions(DTInfo.coptionObj);
             // Runs after loadOptions, whose assignments fire the change handlers and can enable

@@ -48,7 +48,7 @@ namespace LantaZa.RenvaLin
                 Application.Run(new MDIMain());
             }
             catch (Exception ex)
-            { MessageBox.Show(ex.Message.ToString(), "LantaZa Message", MessageBoxButtons.OK); }
+            { MessageBox.Show(ex.Message.ToString(), DTInfo.APP_MSG_TITLE, MessageBoxButtons.OK); }
         }
         private static void program_uninstall()
         {
@@ -79,7 +79,7 @@ namespace LantaZa.RenvaLin
                 }
                 
             }
-            catch (Exception ex){ MessageBox.Show(ex.Message.ToString(), "LantaZa Message", MessageBoxButtons.OK); Application.Exit(); }
+            catch (Exception ex){ MessageBox.Show(ex.Message.ToString(), DTInfo.APP_MSG_TITLE, MessageBoxButtons.OK); Application.Exit(); }
         }
     }
 }

@@ -19,7 +19,7 @@ namespace LantaZa.RenvaLin
                 lstFiles.Items.Clear();
                 listViewSelectedFiles.Items.Clear();
 
-                saveDialogTargetFile.Filter = "Text files (*.txt)|*.txt;*.sql|All Files(*.*)|*.*";
+                saveDialogTargetFile.Filter = DTInfo.MERGE_FILE_EXT_FILTER_TEXT_FILE;
                 saveDialogTargetFile.Title = "Save Target File As";
 
                 dataListViewFileExt.Rows.Clear();
@@ -39,15 +39,15 @@ namespace LantaZa.RenvaLin
                 dataGridInsertOptions.Visible = false;
                 chkInsertData.Checked = false;
                 cboOmitWhicFirsthRow.Items.Clear();
-                cboOmitWhicFirsthRow.Items.Add("All Files");
-                cboOmitWhicFirsthRow.Items.Add("All Files Except First File");
+                cboOmitWhicFirsthRow.Items.Add(CBBAdvancedOptions.ADV_OPTION_COMBO_ITEM_FIRST_ROW_FROM_ALL_FILES);
+                cboOmitWhicFirsthRow.Items.Add(CBBAdvancedOptions.ADV_OPTION_COMBO_ITEM_FIRST_ROW_FROM_ALL_FILES_EXCEPT_FIRST_FILE);
                 cboOmitWhicFirsthRow.SelectedIndex = 1;
 
                 chkOmitLastNRows.Checked = false;
                 numericUDNLastRows.Value = 0;
                 cboOmitWhichLastRows.Items.Clear();
-                cboOmitWhichLastRows.Items.Add("All Files");
-                cboOmitWhichLastRows.Items.Add("All Files Except Last File");
+                cboOmitWhichLastRows.Items.Add(CBBAdvancedOptions.ADV_OPTION_COMBO_ITEM_LAST_ROW_FROM_ALL_FILES);
+                cboOmitWhichLastRows.Items.Add(CBBAdvancedOptions.ADV_OPTION_COMBO_ITEM_LAST_ROW_FROM_ALL_FILES_EXCEPT_LAST_FILE);
                 cboOmitWhichLastRows.SelectedIndex = 1;
 
                 ShowHideFileNameColumns(lstFiles, false, false);
@@ -58,7 +58,7 @@ namespace LantaZa.RenvaLin
                 DTInfo.selectionMadeNotMerged = false;
 
                 cboMergeFileTypes.Items.Clear();
-                cboMergeFileTypes.Items.Add("Text Files");
+                cboMergeFileTypes.Items.Add(DTInfo.MERGE_FILE_TEXT_FILES);
                 cboMergeFileTypes.SelectedIndex = 0;
 
                 txtTargetFilePath.Text = "";
@@ -74,7 +74,7 @@ namespace LantaZa.RenvaLin
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message, "LantaZa Message");
+                MessageBox.Show(ex.Message, DTInfo.APP_MSG_TITLE);
             }
         }
 
@@ -110,7 +110,7 @@ namespace LantaZa.RenvaLin
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "LantaZa Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(ex.Message.ToString(), DTInfo.APP_MSG_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
         }
@@ -195,10 +195,10 @@ namespace LantaZa.RenvaLin
                 {
                     item = dirInfoArray[i];
 
-                    strFile = item.Extension.ToUpper() + "|";
+                    strFile = item.Extension.ToUpper() + DTInfo.FILE_EXTENTION_ARRAY_SEPARATOR;
 
-                    if (((("|" + arrFileExts).Contains("|" + strFile.Replace(".", "")) == true) && (item.Extension.ToUpper() != ""))
-                       || ((chkShowFilesWithNoExt.Checked == true) && (strFile.Replace(".", "") == "|")))
+                    if ((((DTInfo.FILE_EXTENTION_ARRAY_SEPARATOR + arrFileExts).Contains(DTInfo.FILE_EXTENTION_ARRAY_SEPARATOR + strFile.Replace(".", "")) == true) && (item.Extension.ToUpper() != ""))
+                       || ((chkShowFilesWithNoExt.Checked == true) && (strFile.Replace(".", "") == DTInfo.FILE_EXTENTION_ARRAY_SEPARATOR)))
                     {
                         fileDetails = new ListViewItem();
                         fileDetails.Text = item.Name;
@@ -295,7 +295,7 @@ namespace LantaZa.RenvaLin
 
                     if (exts != "")
                     {
-                        strExt = strExt + exts + "|";
+                        strExt = strExt + exts + DTInfo.FILE_EXTENTION_ARRAY_SEPARATOR;
                     }
                 }
             }
@@ -313,12 +313,12 @@ namespace LantaZa.RenvaLin
 
             string[] filelist;
 
-            if (cboMergeFileTypes.Text == "Text Files")
+            if (cboMergeFileTypes.Text == DTInfo.MERGE_FILE_TEXT_FILES)
             {
                 MergeFiles();
             }
 
-            if (cboMergeFileTypes.Text == "MS Office Doc")
+            if (cboMergeFileTypes.Text == DTInfo.MERGE_FILE_WORD)
             {
                 filelist = getSelectedFilePathListArray();
 
@@ -330,11 +330,11 @@ namespace LantaZa.RenvaLin
                         lblResultsPath.Visible = true;
                         linkLabelMergedFile.Visible = true;
                         linkLabelMergedFile.Text = txtTargetFilePath.Text;
-                        MessageBox.Show("Merged Successfully", "LantaZa Message");
+                        MessageBox.Show("Merged Successfully", DTInfo.APP_MSG_TITLE);
                     }
                     catch (System.Exception ex)
                     {
-                        MessageBox.Show(ex.Message, "LantaZa Message");
+                        MessageBox.Show(ex.Message, DTInfo.APP_MSG_TITLE);
                     }
 
                 }
@@ -342,7 +342,7 @@ namespace LantaZa.RenvaLin
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
             }
 
-            if (cboMergeFileTypes.Text == "MP3 Files")
+            if (cboMergeFileTypes.Text == DTInfo.MERGE_FILE_MP3)
             {
                 filelist = getSelectedFilePathListArray();
 
@@ -595,7 +595,7 @@ namespace LantaZa.RenvaLin
 
             if (txtTargetFilePath == "")
             {
-                MessageBox.Show("Please give a target file name.", "LantaZa Message");
+                MessageBox.Show("Please give a target file name.", DTInfo.APP_MSG_TITLE);
                 cmdTargetFile.Focus();
                 this.Cursor = System.Windows.Forms.Cursors.Default;
                 return;
@@ -616,7 +616,7 @@ namespace LantaZa.RenvaLin
                 if (System.IO.File.Exists(txtTargetFilePath) == true)
                 {
 
-                    DialogResult dlgResult = MessageBox.Show("The file already exists!. Do you want to replace this file?", "LantaZa Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    DialogResult dlgResult = MessageBox.Show("The file already exists!. Do you want to replace this file?", DTInfo.APP_MSG_TITLE, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                     if (dlgResult == DialogResult.No)
                     {
@@ -690,14 +690,14 @@ namespace LantaZa.RenvaLin
                             {
                                 if (currLineNum <= omitFirstLinesNum)
                                 {
-                                    if (DTInfo.cBBAdvancedOptionsObj.BBOmitFirstRowFrom == "All Files")
+                                    if (DTInfo.cBBAdvancedOptionsObj.BBOmitFirstRowFrom == CBBAdvancedOptions.ADV_OPTION_COMBO_ITEM_FIRST_ROW_FROM_ALL_FILES)
                                     {
                                         continue;
                                     }
                                     else
                                     {
 
-                                        if ((fileCount > 1) && (DTInfo.cBBAdvancedOptionsObj.BBOmitFirstRowFrom == "All Files Except First File"))
+                                        if ((fileCount > 1) && (DTInfo.cBBAdvancedOptionsObj.BBOmitFirstRowFrom == CBBAdvancedOptions.ADV_OPTION_COMBO_ITEM_FIRST_ROW_FROM_ALL_FILES_EXCEPT_FIRST_FILE))
                                         {
                                             continue;
                                         }
@@ -710,14 +710,14 @@ namespace LantaZa.RenvaLin
                             {
                                 if ((totalLines - currLineNum) < omitLastLinesNum)
                                 {
-                                    if (DTInfo.cBBAdvancedOptionsObj.BBOmitLastRowFrom == "All Files")
+                                    if (DTInfo.cBBAdvancedOptionsObj.BBOmitLastRowFrom == CBBAdvancedOptions.ADV_OPTION_COMBO_ITEM_LAST_ROW_FROM_ALL_FILES)
                                     {
                                         continue;
                                     }
                                     else
                                     {
 
-                                        if ((totalFiles - fileCount > 0) && (DTInfo.cBBAdvancedOptionsObj.BBOmitLastRowFrom == "All Files Except Last File"))
+                                        if ((totalFiles - fileCount > 0) && (DTInfo.cBBAdvancedOptionsObj.BBOmitLastRowFrom == CBBAdvancedOptions.ADV_OPTION_COMBO_ITEM_LAST_ROW_FROM_ALL_FILES_EXCEPT_LAST_FILE))
                                         {
                                             continue;
                                         }
@@ -743,7 +743,7 @@ namespace LantaZa.RenvaLin
 
                 if (DTInfo.coptionObj.DontShowMessageBox == false)
                 {
-                    MessageBox.Show("Merged successfully", "LantaZa Message");
+                    MessageBox.Show("Merged successfully", DTInfo.APP_MSG_TITLE);
                 }
             }
             catch (System.Exception ex)
@@ -752,7 +752,7 @@ namespace LantaZa.RenvaLin
                     readObj.Close();
                 if (outFile != null)
                     outFile.Close();
-                MessageBox.Show(ex.Message, "LantaZa Message");
+                MessageBox.Show(ex.Message, DTInfo.APP_MSG_TITLE);
             }
 
             this.Cursor = System.Windows.Forms.Cursors.Default;
@@ -783,7 +783,7 @@ namespace LantaZa.RenvaLin
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message, "LantaZa Message");
+                MessageBox.Show(ex.Message, DTInfo.APP_MSG_TITLE);
             }
 
             Array.Resize(ref retStr, (int)i);
@@ -807,7 +807,7 @@ namespace LantaZa.RenvaLin
                     bFile = false;
                     item.Selected = true;
                     listViewSelectedFiles.Focus();
-                    MessageBox.Show("Target file is also selected for merging! Please remove the file from the selection or give a different target file name.", "LantaZa Split Merge Pro", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("Target file is also selected for merging! Please remove the file from the selection or give a different target file name.", DTInfo.APP_NAME, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     break;
                 }
             }
@@ -979,7 +979,7 @@ namespace LantaZa.RenvaLin
 
             if (DTInfo.selectionMadeNotMerged == true)
             {
-                if (MessageBox.Show("Files are selected merging. Do you want quit?", "LantaZa Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                if (MessageBox.Show("Files are selected merging. Do you want quit?", DTInfo.APP_MSG_TITLE, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 {
                     bClosed = false;
                     return bClosed;
@@ -1000,7 +1000,7 @@ namespace LantaZa.RenvaLin
 
             catch (System.Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "LantaZa Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(ex.Message.ToString(), DTInfo.APP_MSG_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -1028,21 +1028,21 @@ namespace LantaZa.RenvaLin
         {
             EnableDisableWordMerge(true);
 
-            if (cboMergeFileTypes.Text == "Text Files")
+            if (cboMergeFileTypes.Text == DTInfo.MERGE_FILE_TEXT_FILES)
             {
-                saveDialogTargetFile.Filter = "Text files (*.txt)|*.txt;*.sql|All Files(*.*)|*.*";
+                saveDialogTargetFile.Filter = DTInfo.MERGE_FILE_EXT_FILTER_TEXT_FILE;
                 DTInfo.CurrentMergeType = MergeType.TextFiles;
             }
 
-            if (cboMergeFileTypes.Text == "MP3 Files")
+            if (cboMergeFileTypes.Text == DTInfo.MERGE_FILE_MP3)
             {
-                saveDialogTargetFile.Filter = "MP3 files (*.mp3)|*.mp3;*.mpg";
+                saveDialogTargetFile.Filter = DTInfo.MERGE_FILE_EXT_FILTER_MP3_FILE;
                 DTInfo.CurrentMergeType = MergeType.MP3;
             }
 
-            if (cboMergeFileTypes.Text == "MS Office Doc")
+            if (cboMergeFileTypes.Text == DTInfo.MERGE_FILE_WORD)
             {
-                saveDialogTargetFile.Filter = "Word Document (*.docx;*.doc)|*.doc;*.docx";
+                saveDialogTargetFile.Filter = DTInfo.MERGE_FILE_EXT_FILTER_WORD_DOC;
                 DTInfo.CurrentMergeType = MergeType.TextFiles;
                 DTInfo.CurrentMergeType = MergeType.Word;
 
@@ -1236,7 +1236,7 @@ namespace LantaZa.RenvaLin
             try
             {
                 //first take the default option from configuration
-                if (DTInfo.coptionObj.DefaultMergeFileType == "Keep Last Setting")
+                if (DTInfo.coptionObj.DefaultMergeFileType == DTInfo.MERGE_FILE_TYPE_RETAIN_KEEP_LAST_SETTING)
                 {
                     //if earlier set to "keep last setting", take the value from file
                     cboMergeFileTypes.Text = cadvOptionObj.BBMergeType;
@@ -1486,7 +1486,7 @@ namespace LantaZa.RenvaLin
         {
             try
             {
-                DialogResult dlgResult = MessageBox.Show("Any changes made will be reset. Do you want to continue?", "LantaZa Message", MessageBoxButtons.YesNo);
+                DialogResult dlgResult = MessageBox.Show("Any changes made will be reset. Do you want to continue?", DTInfo.APP_MSG_TITLE, MessageBoxButtons.YesNo);
                 if (dlgResult == DialogResult.Yes)
                 {
                     initialise(false);
