@@ -68,19 +68,19 @@ namespace LantaZa.RenvaLin
                 {
                     if (nFreeSize < FILE_SIZE_MB)
                     {
-                        dSize = (double)nFreeSize / (double)FILE_SIZE_KB;
+                        dSize = (double)nFreeSize / FILE_SIZE_KB;
                         sFreeSize = dSize.ToString("#.#") + " KB ( " + nFreeSize.ToString("#,#") + " bytes ) ";
                     }
                     else
                     {
                         if (nFreeSize < FILE_SIZE_GB)
                         {
-                            dSize = (double)nFreeSize / (double)FILE_SIZE_MB;
+                            dSize = (double)nFreeSize / FILE_SIZE_MB;
                             sFreeSize = dSize.ToString("#.##") + " MB ( " + nFreeSize.ToString("#,#") + " bytes )";
                         }
                         else
                         {
-                            dSize = (double)nFreeSize / (double)FILE_SIZE_GB;
+                            dSize = (double)nFreeSize / FILE_SIZE_GB;
                             // For example, 5,368,709,120 bytes gives "5 GB ( 5,368,709,120 bytes
                             // )". The "#,#.#" format drops a zero fraction and adds thousands
                             // separators to large GB values.
@@ -222,19 +222,19 @@ namespace LantaZa.RenvaLin
 
                 if (nFileSize < FILE_SIZE_MB)
                 {
-                    dSize = (double)nFileSize / (double)FILE_SIZE_KB;
+                    dSize = (double)nFileSize / FILE_SIZE_KB;
                     sFileSize = dSize.ToString("#.#") + " KB ( " + nFileSize.ToString("#,#") + " bytes ) ";
                     return sFileSize;
                 }
 
                 if (nFileSize < FILE_SIZE_GB)
                 {
-                    dSize = (double)nFileSize / (double)FILE_SIZE_MB;
+                    dSize = (double)nFileSize / FILE_SIZE_MB;
                     sFileSize = dSize.ToString("#.##") + " MB ( " + nFileSize.ToString("#,#") + " bytes )";
                     return sFileSize;
                 }
 
-                dSize = (double)nFileSize / (double)FILE_SIZE_GB;
+                dSize = (double)nFileSize / FILE_SIZE_GB;
                 sFileSize = dSize.ToString("#,#.#") + " GB ( " + nFileSize.ToString("#,#") + " bytes )";
 
             }
@@ -285,7 +285,7 @@ namespace LantaZa.RenvaLin
                 // The division uses decimal so the rounding up is exact for large byte counts. For
                 // example, 10 bytes over 3 files gives 4. A file count of 0 throws
                 // DivideByZeroException, which is caught, so the method returns -1.
-                nFileChunkSize = (long)Math.Ceiling((decimal)nTotalFileSizeInByte / (decimal)nFileCount);
+                nFileChunkSize = (long)Math.Ceiling((decimal)nTotalFileSizeInByte / nFileCount);
             }
             catch (Exception ex)
             {

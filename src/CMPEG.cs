@@ -56,7 +56,7 @@ namespace LantaZa.RenvaLin
             {
                 // Example: a 2.5 MiB file with a 1 MiB buffer gives ceil(2.5) = 3 chunks, the last
                 // holding 0.5 MiB. A zero-length file gives 0 chunks and writes nothing.
-                nChunkCount = (long)Math.Ceiling((double)nFileLength / (double)nBufferSize);
+                nChunkCount = (long)Math.Ceiling((double)nFileLength / nBufferSize);
                 fsSourcePath.Seek(0, System.IO.SeekOrigin.Begin);
                 while (nCurrentChunk <= nChunkCount)
                 {
