@@ -298,27 +298,27 @@ namespace LantaZa.RenvaLin
                             }
                             else if (myXmlReader.Name.ToString() == ADV_OPTION_NODE_MERGE_SHOW_LAST_MODIFIED_DATE)
                             {
-                                cBBAdvOptObj.BBShowLastModifiedDate = bool.Parse(BBUtil.get_last_setting_value(ref myXmlReader)); ;
+                                cBBAdvOptObj.BBShowLastModifiedDate = bool.Parse(BBUtil.get_last_setting_value(ref myXmlReader));
                             }
                             else if (myXmlReader.Name.ToString() == ADV_OPTION_NODE_MERGE_SHOW_FULL_PATH)
                             {
-                                cBBAdvOptObj.BBShowFullPath = bool.Parse(BBUtil.get_last_setting_value(ref myXmlReader)); ;
+                                cBBAdvOptObj.BBShowFullPath = bool.Parse(BBUtil.get_last_setting_value(ref myXmlReader));
                             }
                             else if (myXmlReader.Name.ToString() == ADV_OPTION_NODE_MERGE_HILIGHLIGHT_SELECTIONS_IN_COLOR)
                             {
-                                cBBAdvOptObj.BBHighLightSelectionsInColor = bool.Parse(BBUtil.get_last_setting_value(ref myXmlReader)); ;
+                                cBBAdvOptObj.BBHighLightSelectionsInColor = bool.Parse(BBUtil.get_last_setting_value(ref myXmlReader));
                             }
                             else if (myXmlReader.Name.ToString() == ADV_OPTION_NODE_MERGE_SHOW_FILES_WITH_NO_EXTENTION)
                             {
-                                cBBAdvOptObj.BBShowFilesWithNoExtentions = bool.Parse(BBUtil.get_last_setting_value(ref myXmlReader)); ;
+                                cBBAdvOptObj.BBShowFilesWithNoExtentions = bool.Parse(BBUtil.get_last_setting_value(ref myXmlReader));
                             }
                             else if (myXmlReader.Name.ToString() == ADV_OPTION_NODE_MERGE_OMIT_FIRST_ROW_CHECK)
                             {
-                                cBBAdvOptObj.BBOmitFirstRowCheck = bool.Parse(BBUtil.get_last_setting_value(ref myXmlReader)); ;
+                                cBBAdvOptObj.BBOmitFirstRowCheck = bool.Parse(BBUtil.get_last_setting_value(ref myXmlReader));
                             }
                             else if (myXmlReader.Name.ToString() == ADV_OPTION_NODE_MERGE_OMIT_FIRST_ROW_NUMBER)
                             {
-                                cBBAdvOptObj.BBOmitFirstRowNUmber = decimal.Parse(BBUtil.get_last_setting_value(ref myXmlReader)); ;
+                                cBBAdvOptObj.BBOmitFirstRowNUmber = decimal.Parse(BBUtil.get_last_setting_value(ref myXmlReader));
                             }
                             else if (myXmlReader.Name.ToString() == ADV_OPTION_NODE_MERGE_OMIT_FIRST_ROW_FROM)
                             {
@@ -330,7 +330,7 @@ namespace LantaZa.RenvaLin
                             }
                             else if (myXmlReader.Name.ToString() == ADV_OPTION_NODE_MERGE_OMIT_LAST_ROW_NUMBER)
                             {
-                                cBBAdvOptObj.BBOmitLastRowNUmber = decimal.Parse(BBUtil.get_last_setting_value(ref myXmlReader)); ;
+                                cBBAdvOptObj.BBOmitLastRowNUmber = decimal.Parse(BBUtil.get_last_setting_value(ref myXmlReader));
                             }
                             else if (myXmlReader.Name.ToString() == ADV_OPTION_NODE_MERGE_OMIT_LAST_ROW_FROM)
                             {
